@@ -26,10 +26,10 @@ namespace BelmeZa {
 		/// </summary>
 		public void OnAfterDeserialize() {
 			m_Mapping = new Dictionary<T, U>(m_SerializedT.Count);
-			for (int i = 0; i < m_SerializedT.Count; ++i) {
-				// Add throws on a duplicate key, or when m_SerializedU is shorter than
+			for (int i = 0; i < Math.Min(m_SerializedT.Count, m_SerializedU.Count); ++i) {
+				// A repeated key keeps its last value; m_SerializedU's count bounds the keys read from
 				// m_SerializedT.
-				m_Mapping.Add(m_SerializedT[i], m_SerializedU[i]);
+				m_Mapping[m_SerializedT[i]] = m_SerializedU[i];
 			}
 		}
 

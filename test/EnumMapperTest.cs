@@ -13,10 +13,10 @@ namespace BelmeZa {
 			void Set(string aField, object aList) {
 				typeof(EnumMapper<DayOfWeek, string>).GetField(aField, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(mapper, aList);
 			}
-			Set("m_SerializedT", new List<DayOfWeek> { DayOfWeek.Monday, DayOfWeek.Friday });
-			Set("m_SerializedU", new List<string> { "Mon", "Fri" });
+			Set("m_SerializedT", new List<DayOfWeek> { DayOfWeek.Monday, DayOfWeek.Friday, DayOfWeek.Monday, DayOfWeek.Sunday });
+			Set("m_SerializedU", new List<string> { "Mon", "Fri", "Mo" });
 			mapper.OnAfterDeserialize();
-			Assert.Equal("Mon", mapper[DayOfWeek.Monday]);
+			Assert.Equal("Mo", mapper[DayOfWeek.Monday]);
 			Assert.Equal("Fri", mapper[DayOfWeek.Friday]);
 			Assert.Throws<KeyNotFoundException>(() => mapper[DayOfWeek.Sunday]);
 		}
